@@ -14,6 +14,14 @@ namespace Rockey2Class
             return Module.RY2_Find();
         }
 
+        public unsafe int RY2_Open(int mode, uint uid, out uint hid)
+        {
+            fixed (uint* p = &hid)
+            {
+                return Module.RY2_Open(mode, uid, p);
+            }
+        }
+
         public void RY2_Close(int handle1)
         {
             Module.RY2_Close(handle1);
