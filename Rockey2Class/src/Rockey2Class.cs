@@ -22,17 +22,17 @@ namespace Rockey2Class
             }
         }
 
-        public void RY2_Close(int handle1)
+        public void RY2_Close(int handle)
         {
-            Module.RY2_Close(handle1);
+            Module.RY2_Close(handle);
         }
 
-        public int RY2_GetVersion(int handle1)
+        public int RY2_GetVersion(int handle)
         {
             // The cast keeps only the low 16 bits and then widens back to int, so callers always
             // get 0 to 65535. A negative driver result such as -1 comes back as 65535, not as a
             // negative code.
-            return (UInt16)Module.RY2_GetVersion(handle1);
+            return (UInt16)Module.RY2_GetVersion(handle);
         }
     }
 }
@@ -50,9 +50,9 @@ internal class Module
     [SuppressUnmanagedCodeSecurity, DllImport("ry2_xpas", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true)]
     public static extern int RY2_Find();
     [SuppressUnmanagedCodeSecurity, DllImport("ry2_xpas", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true, PreserveSig=true)]
-    public unsafe static extern int RY2_Open(int p0, uint p1, uint* p2);
+    public unsafe static extern int RY2_Open(int mode, uint uid, uint* hid);
     [SuppressUnmanagedCodeSecurity, DllImport("ry2_xpas", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true, PreserveSig=true)]
-    public static extern void RY2_Close(int p0);
+    public static extern void RY2_Close(int handle);
     [SuppressUnmanagedCodeSecurity, DllImport("ry2_xpas", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true, PreserveSig=true)]
     public unsafe static extern int RY2_GenUID(int p0, uint* p1, sbyte* p2, int p3);
     [SuppressUnmanagedCodeSecurity, DllImport("ry2_xpas", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true, PreserveSig=true)]
@@ -62,5 +62,5 @@ internal class Module
     [SuppressUnmanagedCodeSecurity, DllImport("ry2_xpas", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true, PreserveSig=true)]
     public unsafe static extern int RY2_Write(int p0, int p1, sbyte* p2);
     [SuppressUnmanagedCodeSecurity, DllImport("ry2_xpas", ExactSpelling=true, CharSet=CharSet.Ansi, SetLastError=true, PreserveSig=true)]
-    public static extern int RY2_GetVersion(int p0);
+    public static extern int RY2_GetVersion(int handle);
 }
