@@ -11,20 +11,20 @@ namespace Rockey2Class
         /// </summary>
         public int RY2_Find()
         {
-            return Module.RY2_Find();
+            return NativeMethods.RY2_Find();
         }
 
         public unsafe int RY2_Open(int mode, uint uid, out uint hid)
         {
             fixed (uint* p = &hid)
             {
-                return Module.RY2_Open(mode, uid, p);
+                return NativeMethods.RY2_Open(mode, uid, p);
             }
         }
 
         public void RY2_Close(int handle)
         {
-            Module.RY2_Close(handle);
+            NativeMethods.RY2_Close(handle);
         }
 
         public int RY2_GetVersion(int handle)
@@ -32,7 +32,7 @@ namespace Rockey2Class
             // The cast keeps only the low 16 bits and then widens back to int, so callers always
             // get 0 to 65535. A negative driver result such as -1 comes back as 65535, not as a
             // negative code.
-            return (UInt16)Module.RY2_GetVersion(handle);
+            return (UInt16)NativeMethods.RY2_GetVersion(handle);
         }
     }
 }
@@ -41,7 +41,7 @@ namespace Rockey2Class
 /// ExactSpelling means each entry point must match these names exactly, with no A or W suffix
 /// lookup.
 /// </summary>
-internal class Module
+internal class NativeMethods
 {
     /// <summary>
     /// SetLastError lets callers read the driver's error with Marshal.GetLastWin32Error right after
